@@ -1,3 +1,6 @@
+using System;
+using System.Runtime.InteropServices;
+
 internal unsafe partial class Module1
 {
     internal static SConfigStore.SFaxServer.CMFaxForwardingEntry* qqk(SConfigStore.SFaxServer.CMFaxForwardingEntry* o, SConfigStore.SFaxServer.CMFaxForwardingEntry* r)
@@ -152,6 +155,36 @@ internal unsafe partial class Module1
             r = null;
         }
         return ((std.j*)r);
+    }
+    internal static void urj(std.cv* o)
+    {
+        std.j* p = o->first;
+        if (p != null)
+        {
+            if ((o->end - p) * 24 >= 4096)
+            {
+                NativeMemory.AlignedFree(p);
+            }
+            else
+            {
+                NativeMemory.Free(p);
+            }
+            o->first = null;
+            o->last = null;
+            o->end = null;
+        }
+    }
+    internal static void fvz()
+    {
+        throw new OutOfMemoryException();
+    }
+    internal static void* gkv(uint o)
+    {
+        return NativeMemory.AlignedAlloc(o, 32);
+    }
+    internal static void* @new(uint o)
+    {
+        return NativeMemory.Alloc(o);
     }
     internal static SConfigStore.SFirmware.CMFirmwareEnum* urt(SConfigStore.SFirmware.CMFirmwareEnum* o, SConfigStore.SFirmware.CMFirmwareEnum* r)
     {
@@ -615,4 +648,10 @@ internal unsafe partial class Module1
         return o;
     }
 
+    internal static CMObject* apxc(CMObject* o, CMObject* r)
+    {
+        GCHandle p = GCHandle.FromIntPtr(o->handle);
+        p.Target = GCHandle.FromIntPtr(r->handle).Target;
+        return o;
+    }
 }
