@@ -104,23 +104,21 @@ internal unsafe partial class Module1
     }
     internal static std.cv* aqcz(std.cv* o, std.cv* _Right)
     {
-        std.j** source = (std.j**)_Right;
-        std.j** target = (std.j**)o;
-        std.j* p, r;
-        std.j* s = source[2];
-        source[2] = null;
-        r = source[1];
-        source[1] = null;
-        p = source[0];
-        source[0] = null;
-        target[0] = p;
-        target[1] = r;
-        target[2] = s;
+        std.j* first, last;
+        std.j* end = _Right->end;
+        _Right->end = null;
+        last = _Right->last;
+        _Right->last = null;
+        first = _Right->first;
+        _Right->first = null;
+        o->first = first;
+        o->last = last;
+        o->end = end;
         return o;
     }
     internal static void urh(std.cw* o)
     {
-        std.cv* p = *(std.cv**)o;
+        std.cv* p = o->target;
         if (p != null)
         {
             urj(p);
@@ -129,10 +127,9 @@ internal unsafe partial class Module1
     internal static void urk(std.cv* o, uint _Newcapacity)
     {
         std.j* p = urm((std.cx*)o, _Newcapacity);
-        std.j** target = (std.j**)o;
-        target[0] = p;
-        target[1] = p;
-        target[2] = p + (int)_Newcapacity;
+        o->first = p;
+        o->last = p;
+        o->end = p + _Newcapacity;
     }
     internal static std.j* urm(std.cx* o, uint _Count)
     {
@@ -140,21 +137,21 @@ internal unsafe partial class Module1
         {
             fvz();
         }
-        uint p = _Count * 24;
-        void* r;
-        if (p >= 4096)
+        uint size = _Count * 24;
+        void* block;
+        if (size >= 4096)
         {
-            r = (std.j*)gkv(p);
+            block = gkv(size);
         }
-        else if (p != 0)
+        else if (size != 0)
         {
-            r = (std.j*)@new(p);
+            block = @new(size);
         }
         else
         {
-            r = null;
+            block = null;
         }
-        return ((std.j*)r);
+        return (std.j*)block;
     }
     internal static void urj(std.cv* o)
     {
